@@ -752,6 +752,17 @@ public partial class Tags : Peldevio.ApplicationFramework.Tools.OpcClient.Global
 	} // InitializeComponent
 
 
+	// No tag or poll group here implements ISupportInitialize, so there is nothing to begin or end.
+	private void InitializeBeginInits()
+	{
+	} // InitializeBeginInits
+
+
+	private void InitializeEndInits()
+	{
+	} // InitializeEndInits
+
+
 	/// <summary>
 	/// Only the base class is called here; this class releases none of the tag or poll group fields
 	/// itself.

@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using Peldevio.ApplicationFramework.Generated;
+using Xunit;
+
+namespace PanelTests
+{
+    public class TagsTests
+    {
+        private static void Start()
+        {
+            Panel.WriteRegisters("40002=1", "40003=-31072");
+            object parts = Globals.Controller1;
+            parts = Globals.Tags;
+            Panel.WaitFor(() => Globals.Tags.SuctionPumpHydraulicPress.Value == 100000, "the first poll");
+        }
+
+        [Fact]
+        public void RegisterPairIsScaledByItemAndTagGain()
+        {
+            Panel.Run(() =>
+            {
+                Start();
+                Panel.WriteRegisters("40002=0", "40003=12345");
+                Panel.WaitFor(() => Globals.Tags.SuctionPumpHydraulicPress.Value == 12345, "the unscaled view");
+                Panel.WaitFor(() => Math.Abs((double)Globals.Tags.Gauge_SucHydPressure_Imperial.Value - 1.2345) < 1e-5, "the gauge view");
+                Assert.True(Math.Abs((double)Globals.Tags.Gauge_SucHydPressure_Metric.Value - 0.012345) < 1e-7);
+            });
+        }
+
+        [Fact]
+        public void WritesReachTheRegisterFileOnlyForWritableTags()
+        {
+            Panel.Run(() =>
+            {
+                Start();
+                Globals.Tags.Gauge_SucHydPressure_Imperial.Value = 10.0;
+                Assert.Contains("40002=1\n40003=-31072\n", Panel.ReadRegisters());
+                Globals.Tags.MotorOn.Value = 1;
+                Assert.Contains("41001=1\n", Panel.ReadRegisters());
+                Globals.Tags.AL_Shutdown.Value = 1;
+                Assert.DoesNotContain("42006=", Panel.ReadRegisters());
+            });
+        }
+
+        [Fact]
+        public void LosingTheControllerCountsAnErrorAndGettingItBackAReconnect()
+        {
+            Panel.Run(() =>
+            {
+                Start();
+                int errors = (int)(double)Globals.Tags.ComErrorCounter.Value;
+                int reconnects = (int)(double)Globals.Tags.ComReconnectCounter.Value;
+                File.Delete("Controller1.registers");
+                Panel.WaitFor(() => Globals.Tags.SystemTagCommunicationErrors.Value == 1, "the error");
+                Assert.True(Globals.Tags.ComErrorCounter.Value == errors + 1);
+                Panel.WriteRegisters("40002=x");
+                Panel.WaitFor(() => Globals.Tags.ComErrorCounter.Value == errors + 1, "an unreadable file to stay in error");
+                Panel.WriteRegisters("40002=1", "40003=-31072");
+                Panel.WaitFor(() => Globals.Tags.SystemTagCommunicationErrors.Value == 0, "the reconnect");
+                Assert.True(Globals.Tags.ComReconnectCounter.Value == reconnects + 1);
+                Assert.True(Globals.Tags.ComErrorCounter.Value == errors + 1);
+            });
+        }
+
+        [Fact]
+        public void LoginSetsTheFlagsOfTheUsersGroups()
+        {
+            Panel.Run(() =>
+            {
+                Start();
+                Assert.True(Globals.Security.Login("Supervisor", "supervisor"));
+                Assert.True(Globals.Tags.Global_SupervisorLoggedIn.Value == 1 && Globals.Tags.Global_UserLoggedIn.Value == 1);
+                Assert.False(Globals.Security.Login("Operator", "supervisor"));
+                Assert.True(Globals.Tags.SystemTagCurrentUser.Value == "Supervisor");
+                Assert.True(Globals.Security.Login("Operator", "operator"));
+                Assert.True(Globals.Tags.Global_SupervisorLoggedIn.Value == 0 && Globals.Tags.Global_UserLoggedIn.Value == 1);
+                Assert.True(Globals.Security.Login("Administrator", "administrator"));
+                Assert.True(Globals.Tags.Global_SupervisorLoggedIn.Value == 1);
+                Globals.Security.Logout();
+                Assert.True(Globals.Tags.Global_SupervisorLoggedIn.Value == 0 && Globals.Tags.Global_UserLoggedIn.Value == 0);
+                Assert.True(Globals.Tags.SystemTagCurrentUser.Value == "");
+            });
+        }
+
+        [Fact]
+        public void OverrideIsInProgressOnlyWhileShutdownAndOverrideAreBothOne()
+        {
+            Panel.Run(() =>
+            {
+                Start();
+                Panel.WriteRegisters("40002=1", "40003=-31072", "42006=1", "41000=1");
+                Panel.WaitFor(() => Globals.Tags.AL_OverrideInProgress.Value == 1, "the override");
+                Panel.WriteRegisters("40002=1", "40003=-31072", "42006=1", "41000=0");
+                Panel.WaitFor(() => Globals.Tags.AL_OverrideInProgress.Value == 0, "the override's end");
+                Panel.WriteRegisters("40002=1", "40003=-31072", "42006=1", "41000=1");
+                Panel.WaitFor(() => Globals.Tags.AL_OverrideInProgress.Value == 1, "the override again");
+                Panel.WriteRegisters("40002=1", "40003=-31072", "42006=0", "41000=1");
+                Panel.WaitFor(() => Globals.Tags.AL_OverrideInProgress.Value == 0, "the shutdown's end");
+            });
+        }
+    }
+}
