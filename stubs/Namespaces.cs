@@ -6,4 +6,16 @@ namespace Peldevio.ApplicationFramework.Common.Logging { internal class Namespac
 namespace Peldevio.ApplicationFramework.Controls { internal class NamespaceMarker { } }
 namespace Peldevio.ApplicationFramework.Tools { internal class NamespaceMarker { } }
 namespace Peldevio.ApplicationFramework.Tools.Animations { internal class NamespaceMarker { } }
-namespace Peldevio.ApplicationFramework.Tools.DatabaseManager { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Common.Extensions { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Common.Localization { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Common.MultiLanguage { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Controls.Logic { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Interfaces.AlarmServer { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Tools.AlarmManager { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Tools.AstronomicalClock.Logic { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Tools.Mail { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Tools.OpcClient.Logic { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Tools.OpcClient.UI { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Tools.RecipeManager { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Tools.TrendViewer { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Tools.UserManagement.UIControl { internal class NamespaceMarker { } }

@@ -197,6 +197,12 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             s_Items[name] = this;
         }
 
+        internal static VariantValue Get(string name)
+        {
+            SystemDataItem item;
+            return s_Items.TryGetValue(name, out item) ? item.Value : new VariantValue(null);
+        }
+
         internal static void Set(string name, VariantValue value)
         {
             SystemDataItem item;

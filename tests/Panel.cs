@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -54,7 +55,7 @@ namespace PanelTests
             }
             if (failure != null)
             {
-                throw new Exception(failure.Message, failure);
+                ExceptionDispatchInfo.Capture(failure).Throw();
             }
         }
 

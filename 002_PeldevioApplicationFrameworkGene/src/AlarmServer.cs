@@ -564,6 +564,35 @@ namespace Peldevio.ApplicationFramework.Generated
 			base.ApplyLanguage();
 		}
 
+		/// <summary>
+		/// Feeds each alarm item the value of the tag whose point its text names, now and on every
+		/// change of that tag.
+		/// </summary>
+		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		public override void ConnectDataBindings()
+		{
+			base.ConnectDataBindings();
+			ConnectItem(m_Default_AlarmItem0, Globals.Tags.AL_PhaseA);
+			ConnectItem(m_Default_AlarmItem1, Globals.Tags.AL_PhaseB);
+			ConnectItem(m_Default_AlarmItem2, Globals.Tags.AL_PhaseC);
+			ConnectItem(m_Default_AlarmItem3, Globals.Tags.AL_BearingDE);
+			ConnectItem(m_Default_AlarmItem4, Globals.Tags.AL_BearingNDE);
+			ConnectItem(m_Default_AlarmItem5, Globals.Tags.AL_Blower);
+			ConnectItem(m_Default_AlarmItem6, Globals.Tags.AL_Estop);
+			ConnectItem(m_Default_AlarmItem7, Globals.Tags.AL_Shutdown);
+			ConnectItem(m_Default_AlarmItem8, Globals.Tags.ShutDown_WindingA);
+			ConnectItem(m_Default_AlarmItem9, Globals.Tags.ShutDown_WindingB);
+			ConnectItem(m_Default_AlarmItem10, Globals.Tags.ShutDown_WindingC);
+			ConnectItem(m_Default_AlarmItem11, Globals.Tags.ShutDown_DeBearing);
+			ConnectItem(m_Default_AlarmItem12, Globals.Tags.ShutDown_NdeBearing);
+		}
+
+		private static void ConnectItem(Peldevio.ApplicationFramework.Tools.Alarm.AlarmItem item, Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem tag)
+		{
+			item.Value = tag.Value;
+			tag.ValueChange += (sender, e) => item.Value = tag.Value;
+		}
+
 		#region items
 		/// <summary>
 		/// Backing fields for the properties above. Each one is null until

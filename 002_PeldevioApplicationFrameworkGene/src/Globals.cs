@@ -11,6 +11,10 @@ namespace Peldevio.ApplicationFramework.Generated
 
         private static Security m_Security;
 
+        private static AlarmServer m_AlarmServer;
+
+        private static AuditTrail m_AuditTrail;
+
         public static Tags Tags
         {
             get { return m_Tags ?? (m_Tags = new Tags()); }
@@ -24,6 +28,19 @@ namespace Peldevio.ApplicationFramework.Generated
         public static Security Security
         {
             get { return m_Security ?? (m_Security = new Security()); }
+        }
+
+        public static AlarmServer AlarmServer
+        {
+            get { return m_AlarmServer ?? (m_AlarmServer = new AlarmServer()); }
+        }
+
+        /// <summary>
+        /// Once created, this is also the runtime's audit service, GlobalsBase.AuditTrailService.
+        /// </summary>
+        public static AuditTrail AuditTrail
+        {
+            get { return m_AuditTrail ?? (m_AuditTrail = new AuditTrail()); }
         }
     }
 }
