@@ -91,7 +91,8 @@ namespace Peldevio.ApplicationFramework.Common.Service
     {
         private static readonly Dictionary<Type, object> s_Services = new Dictionary<Type, object>
         {
-            { typeof(IDatabaseService), new DatabaseService() }
+            { typeof(IDatabaseService), new DatabaseService() },
+            { typeof(IScreenManager), Peldevio.ApplicationFramework.Controls.Controls.ScreenManager.Instance }
         };
 
         public static T GetService<T>()
@@ -124,6 +125,11 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
         {
             GlobalsBase.AuditTrailService = this;
         }
+
+        /// <summary>
+        /// Raised after a row is written.
+        /// </summary>
+        internal static event EventHandler Logged;
 
         public bool CyclicLogging { get; set; }
 
@@ -161,6 +167,10 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
                 (string)SystemDataItem.Get("SystemTagCurrentUser"),
                 description
             });
+            if (Logged != null)
+            {
+                Logged(this, EventArgs.Empty);
+            }
         }
 
         protected virtual void ApplyLanguage()

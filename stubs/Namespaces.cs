@@ -8,8 +8,6 @@ namespace Peldevio.ApplicationFramework.Tools { internal class NamespaceMarker {
 namespace Peldevio.ApplicationFramework.Tools.Animations { internal class NamespaceMarker { } }
 namespace Peldevio.ApplicationFramework.Common.Extensions { internal class NamespaceMarker { } }
 namespace Peldevio.ApplicationFramework.Common.Localization { internal class NamespaceMarker { } }
-namespace Peldevio.ApplicationFramework.Common.MultiLanguage { internal class NamespaceMarker { } }
-namespace Peldevio.ApplicationFramework.Controls.Logic { internal class NamespaceMarker { } }
 namespace Peldevio.ApplicationFramework.Interfaces.AlarmServer { internal class NamespaceMarker { } }
 namespace Peldevio.ApplicationFramework.Tools.AlarmManager { internal class NamespaceMarker { } }
 namespace Peldevio.ApplicationFramework.Tools.AstronomicalClock.Logic { internal class NamespaceMarker { } }
@@ -19,3 +17,10 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient.UI { internal class Name
 namespace Peldevio.ApplicationFramework.Tools.RecipeManager { internal class NamespaceMarker { } }
 namespace Peldevio.ApplicationFramework.Tools.TrendViewer { internal class NamespaceMarker { } }
 namespace Peldevio.ApplicationFramework.Tools.UserManagement.UIControl { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Common.Converter { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Tools.Animation { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Common.Converter.DataFormat { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Common.ValueConverter.DataFormat { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Common.Script { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Common.Alias { internal class NamespaceMarker { } }
+namespace Peldevio.ApplicationFramework.Common.Alias.Templates { internal class NamespaceMarker { } }

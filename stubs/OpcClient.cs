@@ -87,7 +87,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         internal double Gain { get; private set; }
 
-        internal AccessRights AccessRight { get; private set; }
+        public AccessRights AccessRight { get; private set; }
 
         internal string PollGroupName { get; private set; }
 
@@ -262,8 +262,19 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     /// </summary>
     public class GlobalController : Component
     {
+        private static readonly List<GlobalController> s_Controllers = new List<GlobalController>();
         private readonly List<GlobalDataItem> m_GlobalDataItems = new List<GlobalDataItem>();
         private readonly List<PollGroup> m_PollGroups = new List<PollGroup>();
+
+        public GlobalController()
+        {
+            s_Controllers.Add(this);
+        }
+
+        internal static GlobalController Find(string name)
+        {
+            return s_Controllers.LastOrDefault(c => c.GetType().Name == name);
+        }
 
         public List<GlobalDataItem> GlobalDataItems
         {

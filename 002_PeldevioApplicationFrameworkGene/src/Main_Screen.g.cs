@@ -11,7 +11,7 @@ namespace Peldevio.ApplicationFramework.Generated
     
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     
-    public class Main_Screen : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public class Main_Screen : Peldevio.ApplicationFramework.Generated.Background
     {
         
         private Peldevio.ApplicationFramework.Controls.Controls.CircularMeterCF m_CircularMeter3;
