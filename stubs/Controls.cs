@@ -427,9 +427,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 Value = value;
                 foreach (Binding binding in DataBindings)
                 {
-                    if (binding.PropertyName == "Value" && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged)
+                    DynamicBinding dynamicBinding = binding as DynamicBinding;
+                    if (dynamicBinding != null && dynamicBinding.PropertyName == "Value" && dynamicBinding.UpdateMode == DataSourceUpdateMode.OnPropertyChanged)
                     {
-                        binding.WriteValue();
+                        dynamicBinding.WriteValue();
                     }
                 }
             }

@@ -327,15 +327,17 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     /// <summary>
     /// Binds a control property to a tag's Value through a converter. The control takes the
     /// value when the binding starts and whenever the tag changes; with OnPropertyChanged, a
-    /// value that the user enters on the control is written to the tag.
+    /// value that the user enters on the control is written to the tag. The WinForms binding
+    /// underneath never writes by itself, so showing a screen writes nothing to the tags.
     /// </summary>
     public class DynamicBinding : Binding
     {
         private readonly DynamicsConverterCF m_Converter;
 
         public DynamicBinding(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode updateMode, DynamicsConverterCF converter)
-            : base(propertyName, dataSource, dataMember, formattingEnabled, updateMode)
+            : base(propertyName, dataSource, dataMember, formattingEnabled, DataSourceUpdateMode.Never)
         {
+            UpdateMode = updateMode;
             m_Converter = converter;
             Format += (sender, e) => e.Value = m_Converter.Convert(e.Value as VariantValue, e.DesiredType);
             Parse += (sender, e) => e.Value = m_Converter.ConvertBack(e.Value);
@@ -345,5 +347,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
                 item.ValueChange += (sender, e) => ReadValue();
             }
         }
+
+        internal DataSourceUpdateMode UpdateMode { get; private set; }
     }
 }

@@ -24,7 +24,7 @@ namespace PanelTests
         {
             Panel.Run(() =>
             {
-                object parts = Globals.Controller1;
+                Panel.Start();
                 Registers("0", "0");
                 var item = Globals.AlarmServer.Default_AlarmItem6;
                 Assert.Equal(AlarmState.Normal, item.State);
@@ -55,7 +55,7 @@ namespace PanelTests
         {
             Panel.Run(() =>
             {
-                object parts = Globals.Controller1;
+                Panel.Start();
                 Registers("0", "0");
                 var item = Globals.AlarmServer.Default_AlarmItem0;
                 var blower = Globals.AlarmServer.Default_AlarmItem5;
@@ -77,8 +77,7 @@ namespace PanelTests
             Panel.Run(() =>
             {
                 File.Delete(Database);
-                object parts = Globals.Tags;
-                parts = Globals.AuditTrail;
+                Panel.Start();
                 Assert.True(Globals.Security.Login("Operator", "operator"));
                 GlobalsBase.AuditTrailService.LogAction("m_btnPower", "MouseDown", "Toggle Tag", "", "Motor on/off");
                 GlobalsBase.AuditTrailService.LogAction("m_btnHome", "Click", "Show Screen", "", "");

@@ -2,9 +2,11 @@ using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Generated;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -71,6 +73,51 @@ namespace PanelTests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        /// <summary>
+        /// Starts the program's parts as Program.Main does, with a register file holding 100000
+        /// in the register pair at 40002, and waits for the first poll.
+        /// </summary>
+        public static void Start()
+        {
+            WriteRegisters("40002=1", "40003=-31072");
+            Program.Start();
+            WaitFor(() => Globals.Tags.SuctionPumpHydraulicPress.Value == 100000, "the first poll");
+        }
+
+        /// <summary>
+        /// A private control of a screen, by its field name, looked up from the screen's own
+        /// class or from the given base class.
+        /// </summary>
+        public static T Field<T>(object screen, string name, Type from = null)
+        {
+            for (Type type = from ?? screen.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (field != null)
+                {
+                    return (T)field.GetValue(screen);
+                }
+            }
+            throw new ArgumentException(name);
+        }
+
+        /// <summary>
+        /// Presses and releases a control, raising what a real press raises.
+        /// </summary>
+        public static void Press(Control control)
+        {
+            MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+            Invoke(control, "OnMouseDown", mouse);
+            Invoke(control, "OnMouseUp", mouse);
+            Invoke(control, "OnClick", EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        public static void Invoke(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }
 
         public static void WriteRegisters(params string[] lines)

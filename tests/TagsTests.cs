@@ -7,20 +7,12 @@ namespace PanelTests
 {
     public class TagsTests
     {
-        private static void Start()
-        {
-            Panel.WriteRegisters("40002=1", "40003=-31072");
-            object parts = Globals.Controller1;
-            parts = Globals.Tags;
-            Panel.WaitFor(() => Globals.Tags.SuctionPumpHydraulicPress.Value == 100000, "the first poll");
-        }
-
         [Fact]
         public void RegisterPairIsScaledByItemAndTagGain()
         {
             Panel.Run(() =>
             {
-                Start();
+                Panel.Start();
                 Panel.WriteRegisters("40002=0", "40003=12345");
                 Panel.WaitFor(() => Globals.Tags.SuctionPumpHydraulicPress.Value == 12345, "the unscaled view");
                 Panel.WaitFor(() => Math.Abs((double)Globals.Tags.Gauge_SucHydPressure_Imperial.Value - 1.2345) < 1e-5, "the gauge view");
@@ -33,7 +25,7 @@ namespace PanelTests
         {
             Panel.Run(() =>
             {
-                Start();
+                Panel.Start();
                 Globals.Tags.Gauge_SucHydPressure_Imperial.Value = 10.0;
                 Assert.Contains("40002=1\n40003=-31072\n", Panel.ReadRegisters());
                 Globals.Tags.MotorOn.Value = 1;
@@ -48,7 +40,7 @@ namespace PanelTests
         {
             Panel.Run(() =>
             {
-                Start();
+                Panel.Start();
                 int errors = (int)(double)Globals.Tags.ComErrorCounter.Value;
                 int reconnects = (int)(double)Globals.Tags.ComReconnectCounter.Value;
                 File.Delete("Controller1.registers");
@@ -68,7 +60,7 @@ namespace PanelTests
         {
             Panel.Run(() =>
             {
-                Start();
+                Panel.Start();
                 Assert.True(Globals.Security.Login("Supervisor", "supervisor"));
                 Assert.True(Globals.Tags.Global_SupervisorLoggedIn.Value == 1 && Globals.Tags.Global_UserLoggedIn.Value == 1);
                 Assert.False(Globals.Security.Login("Operator", "supervisor"));
@@ -88,7 +80,7 @@ namespace PanelTests
         {
             Panel.Run(() =>
             {
-                Start();
+                Panel.Start();
                 Panel.WriteRegisters("40002=1", "40003=-31072", "42006=1", "41000=1");
                 Panel.WaitFor(() => Globals.Tags.AL_OverrideInProgress.Value == 1, "the override");
                 Panel.WriteRegisters("40002=1", "40003=-31072", "42006=1", "41000=0");

@@ -30,7 +30,7 @@ namespace Peldevio.ApplicationFramework.Generated
             for (int i = 0; i < tagNames.Length; i++)
             {
                 Label name = new Label();
-                name.FontSizePixels = 18;
+                name.FontSizePixels = 16;
                 name.TextHorizontalAlignment = "Left";
                 name.Text = tagNames[i];
                 name.SetBounds(180, 135 + 48 * i, 340, 36);
