@@ -75,15 +75,18 @@ namespace PanelTests
             }
         }
 
+        private static int s_Starts;
+
         /// <summary>
-        /// Starts the program's parts as Program.Main does, with a register file holding 100000
-        /// in the register pair at 40002, and waits for the first poll.
+        /// Starts the program's parts as Program.Main does, with a register file that holds only
+        /// a new number in the register pair at 40002, and waits for a poll that reads it.
         /// </summary>
         public static void Start()
         {
-            WriteRegisters("40002=1", "40003=-31072");
+            int marker = ++s_Starts;
+            WriteRegisters("40002=0", "40003=" + marker);
             Program.Start();
-            WaitFor(() => Globals.Tags.SuctionPumpHydraulicPress.Value == 100000, "the first poll");
+            WaitFor(() => Globals.Tags.SuctionPumpHydraulicPress.Value == marker, "a poll of the new register file");
         }
 
         /// <summary>

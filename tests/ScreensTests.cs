@@ -172,13 +172,13 @@ namespace PanelTests
                 Panel.Start();
                 File.Delete(Database);
                 Globals.Main_Screen.Show();
-                Panel.Press(Panel.Field<Control>(Globals.Main_Screen, "m_MultiPicture4"));
+                Panel.Press(Panel.Field<Control>(Globals.Main_Screen, "m_btnPower"));
                 Globals.Audit_Trail.Show();
                 Assert.True(Globals.Tags.Global_CurrentScreen.Value == 10);
                 ListView list = Panel.Field<Control>(Globals.Audit_Trail, "m_AuditTrailViewer1").Controls.OfType<ListView>().Single();
                 Assert.Single(list.Items);
                 Assert.Equal("Description", list.Columns[0].Text);
-                Assert.Contains("m_MultiPicture4", list.Items[0].SubItems[0].Text);
+                Assert.Contains("m_btnPower", list.Items[0].SubItems[0].Text);
                 string export = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Audit Trail.csv");
                 File.Delete(export);
                 Panel.Press(Panel.Field<Control>(Globals.Audit_Trail, "m_Button1"));

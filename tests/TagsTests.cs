@@ -43,15 +43,16 @@ namespace PanelTests
                 Panel.Start();
                 int errors = (int)(double)Globals.Tags.ComErrorCounter.Value;
                 int reconnects = (int)(double)Globals.Tags.ComReconnectCounter.Value;
-                File.Delete("Controller1.registers");
-                Panel.WaitFor(() => Globals.Tags.SystemTagCommunicationErrors.Value == 1, "the error");
-                Assert.True(Globals.Tags.ComErrorCounter.Value == errors + 1);
                 Panel.WriteRegisters("40002=x");
-                Panel.WaitFor(() => Globals.Tags.ComErrorCounter.Value == errors + 1, "an unreadable file to stay in error");
+                Panel.WaitFor(() => Globals.Tags.SystemTagCommunicationErrors.Value == 1, "the unreadable file's error");
+                Assert.True(Globals.Tags.ComErrorCounter.Value == errors + 1);
                 Panel.WriteRegisters("40002=1", "40003=-31072");
                 Panel.WaitFor(() => Globals.Tags.SystemTagCommunicationErrors.Value == 0, "the reconnect");
                 Assert.True(Globals.Tags.ComReconnectCounter.Value == reconnects + 1);
-                Assert.True(Globals.Tags.ComErrorCounter.Value == errors + 1);
+                File.Delete("Controller1.registers");
+                Panel.WaitFor(() => Globals.Tags.SystemTagCommunicationErrors.Value == 1, "the missing file's error");
+                Assert.True(Globals.Tags.ComErrorCounter.Value == errors + 2);
+                Assert.True(Globals.Tags.ComReconnectCounter.Value == reconnects + 1);
             });
         }
 
