@@ -60,23 +60,17 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
         }
     }
 
+    /// <summary>
+    /// Border or margin widths; the stand-in draws borders as wide as the left one.
+    /// </summary>
     public class ThicknessCF
     {
         public ThicknessCF(double left, double top, double right, double bottom)
         {
             Left = left;
-            Top = top;
-            Right = right;
-            Bottom = bottom;
         }
 
         internal double Left { get; private set; }
-
-        internal double Top { get; private set; }
-
-        internal double Right { get; private set; }
-
-        internal double Bottom { get; private set; }
     }
 
     /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
 using Form = Peldevio.ApplicationFramework.Controls.Controls.Form;
@@ -161,6 +162,30 @@ namespace PanelTests
                 Assert.Equal("x 1000", Panel.Field<Label>(Globals.Main_Screen, "m_Text12").Text);
                 Panel.WriteRegisters("40002=1", "40003=-31072", "41100=0");
                 Panel.WaitFor(() => imperial.Visible, "the imperial meter");
+            });
+        }
+
+        [Fact]
+        public void ShutdownTextBlinksRedDuringAnOverrideAndTheLanguageButtonShowsItsIndex()
+        {
+            Panel.Run(() =>
+            {
+                Panel.Start();
+                Globals.Main_Screen.Show();
+                Label shutdown = Panel.Field<Label>(Globals.Main_Screen, "m_Text3", typeof(Background));
+                Button language = Panel.Field<Button>(Globals.Main_Screen, "m_btnIndo");
+                Assert.False(shutdown.IsBlinkEnabled);
+                Panel.WriteRegisters("40002=1", "40003=-31072", "42006=1", "41000=1");
+                Panel.WaitFor(() => shutdown.IsBlinkEnabled, "the blink");
+                Assert.Equal(System.Drawing.Color.FromArgb(255, 0, 0).ToArgb(), shutdown.Foreground.ToArgb());
+                Panel.WriteRegisters("40002=1", "40003=-31072", "42006=0", "41000=1");
+                Panel.WaitFor(() => !shutdown.IsBlinkEnabled, "the blink's end");
+                Assert.Equal(System.Drawing.Color.Black.ToArgb(), shutdown.Foreground.ToArgb());
+                BrushCF before = language.Background;
+                Globals.Tags.Lang_CurrentIndex.Value = 1;
+                Assert.NotSame(before, language.Background);
+                Globals.Tags.Lang_CurrentIndex.Value = 0;
+                Assert.Same(before, language.Background);
             });
         }
 
