@@ -21,13 +21,11 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
     /// <summary>
     /// A value that raises ValueChange when it changes.
     /// </summary>
-    public abstract class DataItemBase : INotifyPropertyChanged
+    public abstract class DataItemBase
     {
         private VariantValue m_Value = new VariantValue(null);
 
         public event ValueChangedEventHandler ValueChange;
-
-        public event PropertyChangedEventHandler PropertyChanged;
 
         public virtual VariantValue Value
         {
@@ -36,22 +34,15 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Stores the value and raises the change events when it differs from the one held.
+        /// Stores the value and raises ValueChange when it differs from the one held.
         /// </summary>
         internal void SetValue(VariantValue value)
         {
             VariantValue old = m_Value;
             m_Value = ReferenceEquals(value, null) ? new VariantValue(null) : value;
-            if (old != m_Value)
+            if (old != m_Value && ValueChange != null)
             {
-                if (ValueChange != null)
-                {
-                    ValueChange(this, new ValueChangedEventArgs());
-                }
-                if (PropertyChanged != null)
-                {
-                    PropertyChanged(this, new PropertyChangedEventArgs("Value"));
-                }
+                ValueChange(this, new ValueChangedEventArgs());
             }
         }
 
@@ -128,7 +119,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             Value = !(bool)Value;
         }
 
-        internal DataItem FindControllerItem(out DataSourceContainer container)
+        private DataItem FindControllerItem(out DataSourceContainer container)
         {
             container = null;
             if (m_GlobalDataSubItems.Count == 0 || m_GlobalDataSubItems[0].ControllerNames.Length == 0)
