@@ -17,9 +17,12 @@ namespace PanelTests
     {
         private static readonly string Database = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AuditTrail.sdf");
 
+        /// <summary>
+        /// The AuditLog rows, less the line of column names that the first row brings.
+        /// </summary>
         private static int AuditRows()
         {
-            return File.Exists(Database) ? File.ReadAllLines(Database).Length : 0;
+            return File.Exists(Database) ? File.ReadAllLines(Database).Length - 1 : 0;
         }
 
         [Fact]
