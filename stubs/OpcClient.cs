@@ -1,6 +1,7 @@
 // Stand-in for the panel runtime's data layer: global tags (GlobalDataItem, SystemDataItem) and
 // their poll groups, which read controller items (DataItem) of a DataSourceContainer on the UI
-// thread, scale them by gain and offset, and write panel changes back to writable tags' items.
+// thread, and write panel changes back to writable tags' items. An item's value is its raw number
+// times the item's gain plus its offset; a tag takes that value as it is.
 // The controller device itself is a stand-in too: a container keeps its 16-bit registers in the
 // text file "<container class name>.registers" in the working directory, one "address=value" a
 // line, read again when it changes and rewritten on each panel write. While that file is missing
@@ -54,7 +55,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
     /// <summary>
     /// A global tag: its value comes from its GlobalDataSubItem (a controller item, or a start
-    /// value for a panel-only tag) and is the controller item's value times Gain plus Offset.
+    /// value for a panel-only tag) and is the controller item's value as it is.
     /// </summary>
     public class GlobalDataItem : DataItemBase
     {
@@ -64,8 +65,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         {
             Name = name;
             DataType = dataType;
-            Offset = offset;
-            Gain = gain;
             AccessRight = accessRight;
             PollGroupName = pollGroupName;
         }
@@ -73,10 +72,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         internal string Name { get; private set; }
 
         internal BEDATATYPE DataType { get; private set; }
-
-        internal double Offset { get; private set; }
-
-        internal double Gain { get; private set; }
 
         public AccessRights AccessRight { get; private set; }
 
@@ -106,7 +101,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                 DataItem item = FindControllerItem(out container);
                 if (item != null)
                 {
-                    container.Write(item, ((VariantValue.ToDouble(stored) - Offset) / Gain - item.Offset) / item.Gain, stored);
+                    container.Write(item, (VariantValue.ToDouble(stored) - item.Offset) / item.Gain, stored);
                 }
             }
         }
@@ -132,7 +127,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         }
 
         /// <summary>
-        /// Takes the controller item's value, scaled by this tag's gain and offset.
+        /// Takes the controller item's value.
         /// </summary>
         internal void Poll()
         {
@@ -145,7 +140,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             VariantValue value = container.Read(item);
             if (!ReferenceEquals(value, null))
             {
-                SetValue(Coerce(value.Value is string ? value : new VariantValue(VariantValue.ToDouble(value) * Gain + Offset)));
+                SetValue(Coerce(value));
             }
         }
 

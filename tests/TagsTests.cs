@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Xunit;
 
@@ -8,15 +9,18 @@ namespace PanelTests
     public class TagsTests
     {
         [Fact]
-        public void RegisterPairIsScaledByItemAndTagGain()
+        public void RegisterPairIsScaledOnceByTheItemsGainUpToTheMainScreenMeter()
         {
             Panel.Run(() =>
             {
                 Panel.Start();
+                Globals.Main_Screen.Show();
+                CircularMeterCF meter = Panel.Field<CircularMeterCF>(Globals.Main_Screen, "m_CircularMeter1");
                 Panel.WriteRegisters("40002=0", "40003=12345");
                 Panel.WaitFor(() => Globals.Tags.SuctionPumpHydraulicPress.Value == 12345, "the unscaled view");
-                Panel.WaitFor(() => Math.Abs((double)Globals.Tags.Gauge_SucHydPressure_Imperial.Value - 1.2345) < 1e-5, "the gauge view");
-                Assert.True(Math.Abs((double)Globals.Tags.Gauge_SucHydPressure_Metric.Value - 0.012345) < 1e-7);
+                Panel.WaitFor(() => Math.Abs((double)Globals.Tags.Gauge_SucHydPressure_Imperial.Value - 123.45) < 1e-3, "the gauge view");
+                Assert.True(Math.Abs((double)Globals.Tags.Gauge_SucHydPressure_Metric.Value - 12.345) < 1e-4);
+                Assert.Equal(123.45, meter.Value, 3);
             });
         }
 
@@ -27,7 +31,7 @@ namespace PanelTests
             {
                 Panel.Start();
                 Globals.Tags.Gauge_SucHydPressure_Imperial.Value = 10.0;
-                Assert.Contains("40002=1\n40003=-31072\n", Panel.ReadRegisters());
+                Assert.Contains("40002=0\n40003=1000\n", Panel.ReadRegisters());
                 Globals.Tags.MotorOn.Value = 1;
                 Assert.Contains("41001=1\n", Panel.ReadRegisters());
                 Globals.Tags.AL_Shutdown.Value = 1;
