@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
+using Peldevio.ApplicationFramework.Interfaces;
 using Xunit;
 
 namespace PanelTests
@@ -77,7 +79,31 @@ namespace PanelTests
                 Globals.Security.Logout();
                 Assert.True(Globals.Tags.Global_SupervisorLoggedIn.Value == 0 && Globals.Tags.Global_UserLoggedIn.Value == 0);
                 Assert.True(Globals.Tags.SystemTagCurrentUser.Value == "");
+                Globals.Security.Users.Add(new UserInNoGroup());
+                try
+                {
+                    Globals.Tags.SystemTagCurrentUser.Value = "Guest";
+                    Assert.True(Globals.Tags.Global_SupervisorLoggedIn.Value == 0 && Globals.Tags.Global_UserLoggedIn.Value == 1);
+                }
+                finally
+                {
+                    Globals.Security.Users.RemoveAt(Globals.Security.Users.Count - 1);
+                    Globals.Security.Logout();
+                }
             });
+        }
+
+        private class UserInNoGroup : ISecurityUser
+        {
+            public string Username
+            {
+                get { return "Guest"; }
+            }
+
+            public IList<ISecurityGroup> SecurityGroups
+            {
+                get { return new List<ISecurityGroup>(); }
+            }
         }
 
         [Fact]

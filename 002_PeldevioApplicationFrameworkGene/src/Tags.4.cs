@@ -68,8 +68,11 @@ namespace Peldevio.ApplicationFramework.Generated
                 groupsString += string.Format("{0}, ", group.GroupName);
             }
             // Drops the trailing ", " left by the last group, giving for example "Operators,
-            // Supervisors".
-            groupsString = groupsString.Remove(groupsString.Length - 2, 2);
+            // Supervisors"; a user in no group has none, and gets the empty string.
+            if (groupsString.Length > 0)
+            {
+                groupsString = groupsString.Remove(groupsString.Length - 2, 2);
+            }
             return groupsString;
         }
 
