@@ -40,7 +40,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.InitializeComponent();
             // Runs on every open, not only at construction, so the shared current-screen tag is
             // rewritten each time this screen comes back into view.
-            this.Adapter.Opened += this.Pump_Hardware_Setup_Opened;
+            this.Adapter.Opened += this.Hardware_Setup_Opened;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Text15)).MouseUp += this.m_Text15_Action_MouseUp;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_btnHydraulicPressure)).Click += this.m_btnHydraulicPressure_Action_Click;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)(this.m_Picture1)).MouseUp += this.m_Picture1_Action_MouseUp;
@@ -507,9 +507,9 @@ namespace Peldevio.ApplicationFramework.Generated
         /// number must stay distinct from the numbers other screens write, or readers of the tag
         /// cannot tell them apart.
         /// </summary>
-        private void Pump_Hardware_Setup_Opened(object sender, System.EventArgs e)
+        private void Hardware_Setup_Opened(object sender, System.EventArgs e)
         {
-            ((Peldevio.ApplicationFramework.Tools.OpcClient.DataItemBase)(Globals.Tags.Global_CurrentScreen)).Value = ((Peldevio.ApplicationFramework.Interfaces.VariantValue)(6));
+            Globals.Tags.Global_CurrentScreen.Value = 6;
         }
     }
 }

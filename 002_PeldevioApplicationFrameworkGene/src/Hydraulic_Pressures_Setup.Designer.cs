@@ -1,7 +1,7 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public class @Hydraulic_Pressures_Setup : Background
+    public class Hydraulic_Pressures_Setup : Background
     {
         #region Instance Declarations
         private global::Peldevio.ApplicationFramework.Controls.Controls.Label m_Text15;
@@ -19,23 +19,23 @@ namespace Peldevio.ApplicationFramework.Generated
 
         #region Ctor
 
-        public @Hydraulic_Pressures_Setup() : base()
+        public Hydraulic_Pressures_Setup() : base()
         {
             InitializeComponent();
 
-            this.Adapter.Opened += new global::System.EventHandler(this.@Pump_Hardware_Setup_Opened);
+            this.Adapter.Opened += new global::System.EventHandler(this.Hydraulic_Pressures_Setup_Opened);
 
-            this.m_Text15.MouseUp += new global::System.EventHandler(this.@m_Text15_Action_MouseUp);
+            this.m_Text15.MouseUp += new global::System.EventHandler(this.m_Text15_Action_MouseUp);
 
-            this.m_Picture1.MouseUp += new global::System.EventHandler(this.@m_Picture1_Action_MouseUp);
+            this.m_Picture1.MouseUp += new global::System.EventHandler(this.m_Picture1_Action_MouseUp);
 
-            this.m_Button2.Click += new global::System.EventHandler(this.@m_Button2_Action_Click);
+            this.m_Button2.Click += new global::System.EventHandler(this.m_Button2_Action_Click);
 
-            this.m_Button3.Click += new global::System.EventHandler(this.@m_Button3_Action_Click);
+            this.m_Button3.Click += new global::System.EventHandler(this.m_Button3_Action_Click);
 
-            this.m_Button1.Click += new global::System.EventHandler(this.@m_Button1_Action_Click);
+            this.m_Button1.Click += new global::System.EventHandler(this.m_Button1_Action_Click);
 
-            this.m_Button4.Click += new global::System.EventHandler(this.@m_Button4_Action_Click);
+            this.m_Button4.Click += new global::System.EventHandler(this.m_Button4_Action_Click);
 
             ApplyLanguageInternal();
         }
@@ -467,7 +467,7 @@ namespace Peldevio.ApplicationFramework.Generated
         #endregion
 
         #region Screen_Opened
-        private void Pump_Hardware_Setup_Opened(object sender, global::System.EventArgs e)
+        private void Hydraulic_Pressures_Setup_Opened(object sender, global::System.EventArgs e)
         {
             Globals.Tags.Global_CurrentScreen.Value = 6;
         }
