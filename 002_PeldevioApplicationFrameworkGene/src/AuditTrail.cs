@@ -117,7 +117,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private void ApplyLanguageInternal()
 		{
-			MultiLanguageResourceManager resourceManager = new Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(AuditTrail));
+			new Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager(typeof(AuditTrail));
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -66,7 +66,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			// The base form is disposed before the components container, so anything in components
 			// is still alive while the base class tears down.
 			base.Dispose(disposing);
-			((IDisposable)components).Dispose();
+			components.Dispose();
 		}
 
 		private void m_btnHome_Action_Click(object sender, System.EventArgs e)

@@ -325,7 +325,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.DataItem85 = new Peldevio.ApplicationFramework.Tools.OpcClient.DataItem("DataItem85", "42216", global::Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.DT_INTEGER4, ((short)(1)), 0, 1, ((short)(0)), false);
             this.DataItem86 = new Peldevio.ApplicationFramework.Tools.OpcClient.DataItem("DataItem86", "42218", global::Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.DT_INTEGER4, ((short)(1)), 0, 1, ((short)(0)), false);
             // This item and DataItem1 both read the 32-bit value starting at 40002, as does
-            // DataItem91 below. They differ only in the seventh argument, which is 1 for
+            // DataItem91 below. They differ only in the sixth argument, which is 1 for
             // DataItem1, 0.01 here and 0.001 for DataItem91. That gives three scaled views of one
             // reading. If the factor multiplies the raw value, a raw 12345 shows as 123.45 here
             // and as 12.345 in DataItem91. Changing the address of one view does not move the

@@ -11,9 +11,9 @@ namespace Peldevio.ApplicationFramework.Generated
     {
         private static readonly string[] m_TagNames = { "ComErrorCounter", "ComReconnectCounter", "HmiFirmwareNumber", "Diag_ControllerFirmwareVersion" };
 
-        private readonly Label[] m_Names = new Label[4];
+        private readonly Label[] m_Names = new Label[m_TagNames.Length];
 
-        private readonly Label[] m_Values = new Label[4];
+        private readonly Label[] m_Values = new Label[m_TagNames.Length];
 
         private Label m_Text3;
 
