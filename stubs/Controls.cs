@@ -545,7 +545,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     }
 
     /// <summary>
-    /// A symbol placeholder that prints its value.
+    /// A symbol placeholder: a grey frame that keeps its value.
     /// </summary>
     public class SymbolViewboxCF : BaseObject
     {

@@ -53,11 +53,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         }
 
         public static implicit operator VariantValue(bool value) { return new VariantValue(value); }
-        public static implicit operator VariantValue(short value) { return new VariantValue(value); }
         public static implicit operator VariantValue(int value) { return new VariantValue(value); }
-        public static implicit operator VariantValue(uint value) { return new VariantValue(value); }
-        public static implicit operator VariantValue(long value) { return new VariantValue(value); }
-        public static implicit operator VariantValue(float value) { return new VariantValue(value); }
         public static implicit operator VariantValue(double value) { return new VariantValue(value); }
         public static implicit operator VariantValue(string value) { return new VariantValue(value); }
 

@@ -290,8 +290,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             }
             foreach (PollGroup group in m_PollGroups)
             {
-                PollGroup polled = group;
-                group.Start((sender, e) => Poll(polled));
+                group.Start((sender, e) => Poll(group));
             }
         }
 
@@ -361,7 +360,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         private static readonly List<DataSourceContainer> s_Containers = new List<DataSourceContainer>();
         private readonly List<DataItem> m_DataItems = new List<DataItem>();
         private SortedDictionary<int, short> m_Registers = new SortedDictionary<int, short>();
-        private string m_Text;
+        private string m_FileText;
 
         public DataSourceContainer()
         {
@@ -423,14 +422,14 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                     throw;
                 }
                 InError = true;
-                m_Text = null;
+                m_FileText = null;
                 return;
             }
-            if (text == m_Text)
+            if (text == m_FileText)
             {
                 return;
             }
-            m_Text = text;
+            m_FileText = text;
             try
             {
                 SortedDictionary<int, short> registers = new SortedDictionary<int, short>();
@@ -483,7 +482,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             else
             {
                 long raw = item.DataType == BEDATATYPE.DT_INTEGER4
-                    ? (int)(((Register(item.Address) & 0xFFFF) << 16) | (Register(item.Address + 1) & 0xFFFF))
+                    ? ((Register(item.Address) & 0xFFFF) << 16) | (Register(item.Address + 1) & 0xFFFF)
                     : Register(item.Address);
                 item.SetValue(raw * item.Gain + item.Offset);
             }
@@ -521,8 +520,8 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             {
                 m_Registers[item.Address] = (short)(int)Math.Round(raw);
             }
-            m_Text = string.Concat(m_Registers.Select(r => r.Key.ToString(CultureInfo.InvariantCulture) + "=" + r.Value.ToString(CultureInfo.InvariantCulture) + "\n"));
-            File.WriteAllText(FileName, m_Text);
+            m_FileText = string.Concat(m_Registers.Select(r => r.Key.ToString(CultureInfo.InvariantCulture) + "=" + r.Value.ToString(CultureInfo.InvariantCulture) + "\n"));
+            File.WriteAllText(FileName, m_FileText);
         }
 
         public void BeginInit()

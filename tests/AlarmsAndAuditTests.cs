@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using Peldevio.ApplicationFramework.Common.Runtime;
 using Peldevio.ApplicationFramework.Common.Service;
 using Peldevio.ApplicationFramework.Generated;
@@ -13,7 +12,7 @@ namespace PanelTests
     {
         private static readonly string Database = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AuditTrail.sdf");
 
-        private static void Registers(string estop, string phaseA)
+        private static void WriteAlarmRegisters(string estop, string phaseA)
         {
             Panel.WriteRegisters("40002=1", "40003=-31072", "42007=" + estop, "42003=" + phaseA, "42002=0");
             Panel.WaitFor(() => Globals.Tags.AL_Estop.Value == estop && Globals.Tags.AL_PhaseA.Value == phaseA, "the alarm tags");
@@ -25,11 +24,11 @@ namespace PanelTests
             Panel.Run(() =>
             {
                 Panel.Start();
-                Registers("0", "0");
-                var item = Globals.AlarmServer.Default_AlarmItem6;
-                Assert.Equal(AlarmState.Normal, item.State);
-                Registers("1", "0");
-                Assert.Equal(AlarmState.Active, item.State);
+                WriteAlarmRegisters("0", "0");
+                var estop = Globals.AlarmServer.Default_AlarmItem6;
+                Assert.Equal(AlarmState.Normal, estop.State);
+                WriteAlarmRegisters("1", "0");
+                Assert.Equal(AlarmState.Active, estop.State);
                 Assert.True(Globals.AlarmServer.IsAnyActive);
                 Panel.WaitFor(() => (bool)Globals.Tags.Alarm_ActiveAndUnacknowledged.Value && (bool)Globals.Tags.Alarm_Active.Value, "the indicator");
                 var first = Globals.Tags.Alarm_ImageToggle.Value;
@@ -37,15 +36,15 @@ namespace PanelTests
                 var second = Globals.Tags.Alarm_ImageToggle.Value;
                 Panel.WaitFor(() => Globals.Tags.Alarm_ImageToggle.Value != second, "the image to toggle back");
 
-                item.Acknowledge();
-                Assert.Equal(AlarmState.Acknowledged, item.State);
+                estop.Acknowledge();
+                Assert.Equal(AlarmState.Acknowledged, estop.State);
                 Assert.False(Globals.AlarmServer.IsAnyActive);
                 Assert.True(Globals.AlarmServer.IsAnyAcknowledged);
                 Panel.WaitFor(() => !(bool)Globals.Tags.Alarm_ActiveAndUnacknowledged.Value, "the indicator after acknowledging");
                 Assert.True((bool)Globals.Tags.Alarm_Active.Value);
 
-                Registers("0", "0");
-                Assert.Equal(AlarmState.Normal, item.State);
+                WriteAlarmRegisters("0", "0");
+                Assert.Equal(AlarmState.Normal, estop.State);
                 Panel.WaitFor(() => !(bool)Globals.Tags.Alarm_Active.Value, "the indicator to clear");
             });
         }
@@ -56,17 +55,17 @@ namespace PanelTests
             Panel.Run(() =>
             {
                 Panel.Start();
-                Registers("0", "0");
-                var item = Globals.AlarmServer.Default_AlarmItem0;
+                WriteAlarmRegisters("0", "0");
+                var phaseA = Globals.AlarmServer.Default_AlarmItem0;
                 var blower = Globals.AlarmServer.Default_AlarmItem5;
                 Assert.Equal(AlarmState.Normal, blower.State);
-                Registers("0", "1");
-                Assert.Equal(AlarmState.Active, item.State);
-                Registers("0", "0");
-                Assert.Equal(AlarmState.Inactive, item.State);
+                WriteAlarmRegisters("0", "1");
+                Assert.Equal(AlarmState.Active, phaseA.State);
+                WriteAlarmRegisters("0", "0");
+                Assert.Equal(AlarmState.Inactive, phaseA.State);
                 Assert.False(Globals.AlarmServer.IsAnyActive || Globals.AlarmServer.IsAnyAcknowledged);
-                item.Acknowledge();
-                Assert.Equal(AlarmState.Normal, item.State);
+                phaseA.Acknowledge();
+                Assert.Equal(AlarmState.Normal, phaseA.State);
                 Assert.Equal(AlarmState.Normal, blower.State);
             });
         }

@@ -112,13 +112,13 @@ namespace PanelTests
         public static void Press(Control control)
         {
             MouseEventArgs mouse = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
-            Invoke(control, "OnMouseDown", mouse);
-            Invoke(control, "OnMouseUp", mouse);
-            Invoke(control, "OnClick", EventArgs.Empty);
+            Raise(control, "OnMouseDown", mouse);
+            Raise(control, "OnMouseUp", mouse);
+            Raise(control, "OnClick", EventArgs.Empty);
             Application.DoEvents();
         }
 
-        public static void Invoke(Control control, string method, EventArgs e)
+        public static void Raise(Control control, string method, EventArgs e)
         {
             typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }

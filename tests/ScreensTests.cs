@@ -228,7 +228,7 @@ namespace PanelTests
                 Assert.Empty(values[1].Controls);
                 TextBox fullScale = values[4].Controls.OfType<TextBox>().Single();
                 fullScale.Text = "70000";
-                Panel.Invoke(fullScale, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                Panel.Raise(fullScale, "OnKeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.True(Globals.Tags.SuctionHydraulicPress_FullScaleReading.Value == 70000);
                 Assert.Contains("40810=1\n40811=4464\n", Panel.ReadRegisters());
                 Panel.Press(Panel.Field<Control>(screen, "m_Text15"));
