@@ -374,10 +374,10 @@ namespace Peldevio.ApplicationFramework.Generated
         protected override Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF CreateInstanceData()
         {
             // There is exactly one alias instance, named "Default", so the list capacity is 1.
-            System.Collections.Generic.List<Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF> v = new System.Collections.Generic.List<Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF>(1);
-            v.Add(this.CreateInstanceData_Default());
+            System.Collections.Generic.List<Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF> list = new System.Collections.Generic.List<Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstanceCF>(1);
+            list.Add(this.CreateInstanceData_Default());
             return new Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF() {
-                    Instances = v.ToArray()};
+                    Instances = list.ToArray()};
         }
         
         /// <summary>

@@ -78,15 +78,15 @@ namespace Peldevio.ApplicationFramework.Generated
 
         private int GetUserIndex(System.Collections.Generic.IList<Peldevio.ApplicationFramework.Interfaces.ISecurityUser> users, string userName)
         {
-            var check = false;
+            var found = false;
             var index = 0;
             // The last entry is never compared, so its index is returned whenever no earlier entry
             // matches.
-            while ((index < users.Count - 1) && !check)
+            while ((index < users.Count - 1) && !found)
             {
                 if (users[index].Username == userName)
                 {
-                    check = true;
+                    found = true;
                 }
                 else
                 {
