@@ -177,7 +177,7 @@ namespace Peldevio.ApplicationFramework.Generated
          MotorAL_WindingC_SD = new Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem("MotorAL_WindingC_SD", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BE_DATA_TYPE_FLOAT, (short)1, (double)0, (double)1, (short)0, false, "Value Change", Peldevio.ApplicationFramework.Interfaces.AccessRights.ReadAndWrite, "PollGroup1", false, false, Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BE_DATA_TYPE_DEFAULT, "", (short)1);
          MotorAL_BearingNE_SD = new Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem("MotorAL_BearingNE_SD", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BE_DATA_TYPE_FLOAT, (short)1, (double)0, (double)1, (short)0, false, "Value Change", Peldevio.ApplicationFramework.Interfaces.AccessRights.ReadAndWrite, "PollGroup1", false, false, Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BE_DATA_TYPE_DEFAULT, "", (short)1);
          MotorAL_BearingNDE_SD = new Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem("MotorAL_BearingNDE_SD", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BE_DATA_TYPE_FLOAT, (short)1, (double)0, (double)1, (short)0, false, "Value Change", Peldevio.ApplicationFramework.Interfaces.AccessRights.ReadAndWrite, "PollGroup1", false, false, Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BE_DATA_TYPE_DEFAULT, "", (short)1);
-         // These six gauge items are the only ones that pass something other than 1 as the fifth
+         // These eight gauge items are the only ones that pass something other than 1 as the fifth
          // value, and the only ones in PollGroup3. Each Imperial item passes 0.01 and its Metric
          // partner passes 0.001, so the pair differs by a factor of ten. The fifth value and the
          // name are the only differences between the two entries of a pair.
@@ -204,7 +204,7 @@ namespace Peldevio.ApplicationFramework.Generated
          Conductivity = new Peldevio.ApplicationFramework.Tools.OpcClient.GlobalDataItem("Conductivity", Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BE_DATA_TYPE_FLOAT, (short)1, (double)0, (double)1, (short)0, false, "Value Change", Peldevio.ApplicationFramework.Interfaces.AccessRights.ReadAndWrite, "PollGroup1", false, false, Peldevio.ApplicationFramework.Interop.DataSource.BEDATATYPE.BE_DATA_TYPE_DEFAULT, "", (short)1);
          // The data items above name their poll group only by string, so these group objects can
          // be created after them. A group renamed here must also be renamed in every item string
-         // that points at it. In this method, only the six gauge items use "PollGroup3", and every
+         // that points at it. In this method, only the eight gauge items use "PollGroup3", and every
          // other item uses "PollGroup1".
          PollGroup1 = new Peldevio.ApplicationFramework.Tools.OpcClient.PollGroup();
          PollGroup2 = new Peldevio.ApplicationFramework.Tools.OpcClient.PollGroup();
